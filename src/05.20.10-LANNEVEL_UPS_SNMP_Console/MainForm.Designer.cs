@@ -2882,7 +2882,6 @@ namespace SNMPConsole {
         private System.Windows.Forms.Label label45;
         private System.Windows.Forms.Label label22;
         private System.Windows.Forms.Label label47;
-        private System.Windows.Forms.Label progressLabel;
         private System.Windows.Forms.Label agentResetLabel;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;

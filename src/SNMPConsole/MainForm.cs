@@ -758,6 +758,10 @@ namespace SNMPConsole
 			this.db.AddField(new DBAnalogField("BattleModeTimer", ""));
 			this.db.AddField(new DBAnalogField("UpTime", ""));
 		}
+		private void decodeTemp(DBField field, DataBuffer buffer)
+		{
+			field.SetRowData((int)((sbyte)buffer.getByte()));
+		}
 		private void decodeInfTel(DataBuffer buffer)
 		{
 			if (buffer.RemainingBytes < 45)
