@@ -46,7 +46,7 @@ namespace LANNEVEL_Tools
 
         public void Add(string text, string description, LogedStatus status)
         {
-            ListViewItem item = new ListViewItem(new string[] { DateTime.Now.ToString("HH:mm:ss.fff"), description, text });
+            ListViewItem item = new ListViewItem(new string[] { DateTime.Now.ToString("HH:mm:ss.fff"), description, text.Replace("\r", "") });
             if (status == LogedStatus.LsError)
                 item.ForeColor = Color.Red;
             else if (status == LogedStatus.LsTelemetryError)

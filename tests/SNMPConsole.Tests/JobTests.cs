@@ -155,26 +155,20 @@ namespace SNMPConsole.Tests
         [Fact]
         public void ChangePasswordIsAcceptedWithTheRightOldPasswordOnly()
         {
-            UserProperties user = c.User(3);
-            c.Ui(() =>
-            {
-                user.publicUserName.Text = "carol";
-                user.secureUserName.Text = "carolSecure";
-                user.authenticationPassword.Text = "carolOld";
-                user.Security = UserSecurity.AuthenticationOnly;
-            });
-            c.Click(user, "Set");
-            c.WaitReply();
-
-            SetText("userNameTextBox", "carol");
-            SetText("oldPwdTextBox", "carolOld");
-            SetText("newAuthPwd1TextBox", "carolNew");
-            SetText("newAuthPwd2TextBox", "carolNew");
+            SetText("oldPwdTextBox", ConsoleFixture.LoginPassword);
+            SetText("newAuthPwd1TextBox", "admin456");
+            SetText("newAuthPwd2TextBox", "admin456");
             c.Command("changePwdButton");
             Assert.Empty(c.Messages());
 
             c.Command("changePwdButton");
             Assert.StartsWith("Error #0003 in command 3414", c.Messages().Single());
+
+            SetText("oldPwdTextBox", "admin456");
+            SetText("newAuthPwd1TextBox", ConsoleFixture.LoginPassword);
+            SetText("newAuthPwd2TextBox", ConsoleFixture.LoginPassword);
+            c.Command("changePwdButton");
+            Assert.Empty(c.Messages());
         }
 
         [Fact]

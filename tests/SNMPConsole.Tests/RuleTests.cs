@@ -93,7 +93,6 @@ namespace SNMPConsole.Tests
         [Fact]
         public void ChangePasswordChecksItsFields()
         {
-            SetText("userNameTextBox", "carol");
             SetText("oldPwdTextBox", "");
             Check("changePwdButton", "Fill User Name and old password");
             SetText("oldPwdTextBox", "old");
