@@ -29,7 +29,6 @@ namespace UpsAgent
         const int ErrParameter = 4;
 
         private Stream line;
-        private UpsV3_Frame basicFrame = new UpsV3_Frame();
         private int sentFrames = 0;
         private int recivedFrames = 0;
 
@@ -58,6 +57,20 @@ namespace UpsAgent
         /// </summary>
         public void Run()
         {
+            foreach (UpsV3_Frame frame in ReadFrames(line))
+            {
+                recivedFrames++;
+                if (frame.CsumOk())
+                    Answer(frame);
+            }
+        }
+
+        /// <summary>
+        /// The frames read from the line until it ends; bytes that make no frame are dropped.
+        /// </summary>
+        public static IEnumerable<UpsV3_Frame> ReadFrames(Stream line)
+        {
+            UpsV3_Frame basicFrame = new UpsV3_Frame();
             List<byte> stream = new List<byte>();
             byte[] buffer = new byte[1024];
             int count;
@@ -78,9 +91,7 @@ namespace UpsAgent
                         continue;
                     }
                     stream.RemoveRange(0, length);
-                    recivedFrames++;
-                    if (frame.CsumOk())
-                        Answer((UpsV3_Frame)frame);
+                    yield return (UpsV3_Frame)frame;
                 }
             }
         }

@@ -204,23 +204,10 @@ namespace SNMPConsole.Tests
 
         private void read()
         {
-            List<byte> stream = new List<byte>();
-            byte[] buffer = new byte[1024];
-            int count;
             try
             {
-                while ((count = line.Read(buffer, 0, buffer.Length)) > 0)
-                {
-                    stream.AddRange(buffer.Take(count));
-                    BasicFrame frame;
-                    int length;
-                    while (stream.Count > 0 && (length = new UpsV3_Frame().Cut(stream, out frame)) != 0)
-                    {
-                        if (length > 0)
-                            frames.Add((UpsV3_Frame)frame);
-                        stream.RemoveRange(0, Math.Max(length, 1));
-                    }
-                }
+                foreach (UpsV3_Frame frame in UpsAgent.Agent.ReadFrames(line))
+                    frames.Add(frame);
             }
             catch { }
         }
