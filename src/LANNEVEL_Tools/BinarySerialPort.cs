@@ -56,7 +56,7 @@ namespace LANNEVEL_Tools
 
         public bool IsOpen
         {
-            get { return port.IsOpen; }
+            get { return port.IsOpen && reading; }
         }
 
         public void SetPerentForm(Form form)
@@ -116,7 +116,8 @@ namespace LANNEVEL_Tools
                 }
                 catch (TimeoutException) { }
                 catch
-                {
+                {//the line is lost: the port no longer shows as open;
+                    reading = false;
                     return;
                 }
 

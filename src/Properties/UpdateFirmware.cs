@@ -116,6 +116,8 @@ namespace SNMPConsole
             {
                 if (buffer.getByte() != data[currentAddress - startAddress + a])
                 {
+                    state = UpdateState.Idle;
+                    mainForm.progressLabel.Text = "Idle (fail)";
                     MessageBox.Show("wright error at address " + address.ToString("X8"));
                     return;
                 }

@@ -51,6 +51,7 @@ namespace SNMPConsole
 			process.StartInfo.FileName = text;
 			process.StartInfo.Arguments = "-c --pn " + text2 + " --br 19200 -i STM32_Connectivity-line_256K -d --a 8000000 --fn \"" + this.openBinFileDialog.FileName.Replace("\"", "") + "\" --v ";
 			process.Start();
+			process.Dispose();
 		}
 		public void CloseCom()
 		{
@@ -388,7 +389,7 @@ namespace SNMPConsole
 				array2[i] = 255;
 			}
 			stream.Read(array, 0, array.Length);
-			int num = stream.Read(array2, 0, array2.Length);
+			int num = array.Length + stream.Read(array2, array.Length, array2.Length - array.Length);
 			stream.Close();
 			Array.Copy(array, array2, array.Length);
 			List<int> list = new List<int>();

@@ -22,7 +22,8 @@ namespace SNMPConsole.Tests
 
     /// <summary>
     /// The console as Program.Main runs it, on its own UI thread, with two virtual serial lines: one to the
-    /// agent stand-in, one to the test itself (Peer). Message boxes are recorded and answered Yes.
+    /// agent stand-in, one to the test itself (Peer). Message boxes are recorded and answered Yes;
+    /// file dialogs take the next of Files.
     /// </summary>
     public class ConsoleFixture : IDisposable
     {
@@ -32,6 +33,7 @@ namespace SNMPConsole.Tests
         public MainForm Form;
         public string AgentPort, PeerPort;
         public Peer Peer;
+        public ConcurrentQueue<string> Files = new ConcurrentQueue<string>();
         private ConcurrentQueue<string> messages = new ConcurrentQueue<string>();
         private List<Process> socats = new List<Process>();
 
@@ -51,11 +53,18 @@ namespace SNMPConsole.Tests
                 System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 };
                 closer.Tick += delegate
                 {
+                    string file;
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                         if (form.GetType().Name == "MessageBoxForm")
                         {
                             messages.Enqueue((string)form.GetType().GetField("msgbox_text", All).GetValue(form));
                             form.DialogResult = DialogResult.Yes;
+                        }
+                        else if (form.GetType().Name == "DialogForm" && Files.TryDequeue(out file))
+                        {
+                            FileDialog dialog = (FileDialog)form.GetType().GetField("owner", All).GetValue(form);
+                            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", All).GetValue(dialog)).Text = file;
+                            typeof(FileDialog).GetMethod("OnClickOpenSaveButton", All).Invoke(dialog, new object[] { null, EventArgs.Empty });
                         }
                 };
                 closer.Start();

@@ -335,9 +335,38 @@ namespace SNMPConsole.Tests
             Assert.Equal(2, erases);
 
             c.Click("writeFileButton");
+            c.Peer.Ack(c.Peer.Take(), 0);
+            c.Peer.Ack(c.Peer.Take(), 0);
+            DataBuffer wrong = new DataBuffer();
+            wrong.fillLong(0x08000800);
+            wrong.fillLong(256);
+            wrong.fillArray(boot.Take(256).Select(b => (byte)(b ^ 1)).ToArray());
+            c.Peer.Send(0x8201, wrong.GetDataBuffer(), c.Peer.Take().Counter);
+            Assert.True(c.WaitFor(() => c.Get<Label>("progressLabel").Text == "Idle (fail)"));
+            Assert.Equal(new[] { "wright error at address 08000800" }, c.Messages());
+
+            c.Click("writeFileButton");
             c.Peer.Ack(c.Peer.Take(), 5);
             Assert.True(c.WaitFor(() => c.Get<Label>("progressLabel").Text == "Idle (fail)"));
             Assert.StartsWith("Error #0005 in command 0203", c.Messages().Single());
+        }
+
+        [Fact]
+        public void PrepareBootLoaderKeepsTheWholeImageAndAddsTheBlockCrcs()
+        {
+            byte[] bin = Enumerable.Range(0, 2048 + 3000).Select(i => (byte)(i * 7 + i / 256)).ToArray();
+            string input = Path.GetTempFileName();
+            File.WriteAllBytes(input, bin);
+            c.Files.Enqueue(input);
+            c.Files.Enqueue(input + ".out");
+
+            c.Click("convertBinButton");
+            byte[] image = File.ReadAllBytes(input + ".out");
+            Assert.Equal(3 * 2048, image.Length);
+            Assert.Equal(bin.Take(1024).Concat(bin.Skip(2048)), image.Take(1024).Concat(image.Skip(2048).Take(3000)));
+            Assert.All(image.Skip(2048 + 3000), b => Assert.Equal(0xFF, b));
+            int crc = BasicFrame.CalcCRC(image.Skip(2048).Take(1024).ToArray());
+            Assert.Equal(new[] { (byte)(crc >> 8), (byte)crc }, image.Skip(1024 + 2 * 2).Take(2));
         }
     }
 }

@@ -3,6 +3,7 @@
 using System;
 using System.Windows.Forms;
 using System.Net;
+using System.Net.Sockets;
 
 using LANNEVEL_Tools;
 
@@ -82,6 +83,7 @@ namespace SNMPConsole
             try
             {
                 ipAddress = IPAddress.Parse(ipTextBox.Text);
+                if (ipAddress.AddressFamily != AddressFamily.InterNetwork) throw new FormatException();
             }
             catch
             {
@@ -93,6 +95,7 @@ namespace SNMPConsole
             try
             {
                 subNetMask = IPAddress.Parse(subNetMaskTextBox.Text);
+                if (subNetMask.AddressFamily != AddressFamily.InterNetwork) throw new FormatException();
             }
             catch
             {
@@ -104,6 +107,7 @@ namespace SNMPConsole
             try
             {
                 defaultGateway = IPAddress.Parse(defaultGatewayTextBox.Text);
+                if (defaultGateway.AddressFamily != AddressFamily.InterNetwork) throw new FormatException();
             }
             catch
             {
