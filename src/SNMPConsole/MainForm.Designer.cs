@@ -2411,7 +2411,7 @@ namespace SNMPConsole {
             this.OutputTLable.Text = "Output OK";
             this.OutputTLable.TextClear = "Output OK";
             this.OutputTLable.TextSet = "Output Fail";
-            this.OutputTLable.DataUpdated += new System.EventHandler(this.binaryTelLable2_DataUpdated);
+            this.OutputTLable.DataUpdated += new System.EventHandler(this.OutputTLable_DataUpdated);
             // 
             // binaryTelLable1
             // 

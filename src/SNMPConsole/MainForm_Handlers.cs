@@ -217,7 +217,7 @@ namespace SNMPConsole
 			this.OverTempTLable.State = false;
 			this.OverTempTLable.Text = "Temp. OK";
 		}
-		private void binaryTelLable2_DataUpdated(object sender, EventArgs e)
+		private void OutputTLable_DataUpdated(object sender, EventArgs e)
 		{
 			if (this.db["OutputFail"].RowData == 1)
 			{
