@@ -16,8 +16,8 @@ namespace SNMPConsole
 	{
 		private void pgmModeButton_Click(object sender, EventArgs e)
 		{
-			string text = Path.GetDirectoryName(Application.ExecutablePath) + "\\FlashLoader\\STMFlashLoader.exe";
-			if (!File.Exists(text))
+			string flashLoaderPath = Path.GetDirectoryName(Application.ExecutablePath) + "\\FlashLoader\\STMFlashLoader.exe";
+			if (!File.Exists(flashLoaderPath))
 			{
 				MessageBox.Show("Can't find the \"\\FlashLoader\\STMFlashLoader.exe\"");
 				return;
@@ -38,18 +38,18 @@ namespace SNMPConsole
 			Thread.Sleep(1000);
 			this.CloseCom();
 			this.CancelAckWait();
-			string text2;
+			string portNumber;
 			if (this.serialPort.PortName.Substring(0, 3).ToUpper() == "COM")
 			{
-				text2 = this.serialPort.PortName.Substring(3);
+				portNumber = this.serialPort.PortName.Substring(3);
 			}
 			else
 			{
-				text2 = "1";
+				portNumber = "1";
 			}
 			Process process = new Process();
-			process.StartInfo.FileName = text;
-			process.StartInfo.Arguments = "-c --pn " + text2 + " --br 19200 -i STM32_Connectivity-line_256K -d --a 8000000 --fn \"" + this.openBinFileDialog.FileName.Replace("\"", "") + "\" --v ";
+			process.StartInfo.FileName = flashLoaderPath;
+			process.StartInfo.Arguments = "-c --pn " + portNumber + " --br 19200 -i STM32_Connectivity-line_256K -d --a 8000000 --fn \"" + this.openBinFileDialog.FileName.Replace("\"", "") + "\" --v ";
 			process.Start();
 			process.Dispose();
 		}
@@ -167,16 +167,16 @@ namespace SNMPConsole
 		}
 		private int getShort7(DataBuffer buffer)
 		{
-			int num = (int)buffer.getByte();
-			num |= (int)buffer.getByte() << 7;
-			return num;
+			int value = buffer.getByte();
+			value |= buffer.getByte() << 7;
+			return value;
 		}
 		private int getLong7(DataBuffer buffer)
 		{
-			int num = (int)buffer.getByte();
-			num |= (int)buffer.getByte() << 7;
-			num |= (int)buffer.getByte() << 14;
-			return num | ((int)buffer.getByte() << 21);
+			int value = buffer.getByte();
+			value |= buffer.getByte() << 7;
+			value |= buffer.getByte() << 14;
+			return value | (buffer.getByte() << 21);
 		}
 		private void chargerFailTLable_DataUpdated(object sender, EventArgs e)
 		{
@@ -315,16 +315,14 @@ namespace SNMPConsole
 		{
 			if (this.db["BattleMode"].GetFlagValue())
 			{
-				TimeSpan timeSpan = new TimeSpan(0, 0, this.db["BattleModeTimer"].RowData / 10);
-				this.battleModeTimeATLable.Text = timeSpan.ToString();
+				this.battleModeTimeATLable.Text = new TimeSpan(0, 0, this.db["BattleModeTimer"].RowData / 10).ToString();
 				return;
 			}
 			this.battleModeTimeATLable.Text = "--";
 		}
 		private void upTimeATLable_DataUpdated(object sender, EventArgs e)
 		{
-			TimeSpan timeSpan = new TimeSpan(0, 0, this.db["UpTime"].RowData);
-			this.upTimeATLable.Text = timeSpan.ToString();
+			this.upTimeATLable.Text = new TimeSpan(0, 0, this.db["UpTime"].RowData).ToString();
 		}
 		private void button2_Click(object sender, EventArgs e)
 		{
@@ -381,39 +379,39 @@ namespace SNMPConsole
 			{
 				return;
 			}
-			Stream stream = openFileDialog.OpenFile();
-			byte[] array = new byte[2048];
-			byte[] array2 = new byte[30720];
-			for (int i = 0; i < array2.Length; i++)
+			Stream inputStream = openFileDialog.OpenFile();
+			byte[] header = new byte[2048];
+			byte[] image = new byte[30720];
+			for (int i = 0; i < image.Length; i++)
 			{
-				array2[i] = 255;
+				image[i] = 255;
 			}
-			stream.Read(array, 0, array.Length);
-			int num = array.Length + stream.Read(array2, array.Length, array2.Length - array.Length);
-			stream.Close();
-			Array.Copy(array, array2, array.Length);
-			List<int> list = new List<int>();
-			byte[] src = new byte[1024];
-			for (int j = 0; j < array2.Length; j += 1024)
+			inputStream.Read(header, 0, header.Length);
+			int length = header.Length + inputStream.Read(image, header.Length, image.Length - header.Length);
+			inputStream.Close();
+			Array.Copy(header, image, header.Length);
+			List<int> blockCrcs = new List<int>();
+			byte[] block = new byte[1024];
+			for (int j = 0; j < image.Length; j += 1024)
 			{
-				Array.Copy(array2, j, src, 0, 1024);
-				list.Add(BasicFrame.CalcCRC(src));
+				Array.Copy(image, j, block, 0, 1024);
+				blockCrcs.Add(BasicFrame.CalcCRC(block));
 			}
-			for (int k = 0; k < list.Count; k++)
+			for (int k = 0; k < blockCrcs.Count; k++)
 			{
-				array2[1024 + k * 2] = (byte)(list[k] >> 8 & 255);
-				array2[1024 + k * 2 + 1] = (byte)(list[k] & 255);
+				image[1024 + k * 2] = (byte)(blockCrcs[k] >> 8 & 255);
+				image[1024 + k * 2 + 1] = (byte)(blockCrcs[k] & 255);
 			}
 			SaveFileDialog saveFileDialog = new SaveFileDialog();
 			if (saveFileDialog.ShowDialog() != DialogResult.OK)
 			{
 				return;
 			}
-			Stream stream2 = saveFileDialog.OpenFile();
-			num = (num + 2048 - 1) / 2048;
-			num *= 2048;
-			stream2.Write(array2, 0, num);
-			stream2.Close();
+			Stream outputStream = saveFileDialog.OpenFile();
+			length = (length + 2048 - 1) / 2048;
+			length *= 2048;
+			outputStream.Write(image, 0, length);
+			outputStream.Close();
 		}
 		private void ChangeFirmewareButton_Click(object sender, EventArgs e)
 		{
@@ -429,8 +427,7 @@ namespace SNMPConsole
 			DataBuffer dataBuffer = new DataBuffer(frame.GetDataBuffer());
 			dataBuffer.getByte();
 			dataBuffer.getByte();
-			uint num = dataBuffer.getShort();
-			switch (num)
+			switch (dataBuffer.getShort())
 			{
 			case 40881u:
 				frame.Description = "IP tel";
@@ -509,21 +506,21 @@ namespace SNMPConsole
 		}
 		private void DecodeStatusTelemetry(DataBuffer buffer)
 		{
-			if (buffer.RemainingBytes < 12)
+			if (buffer.RemainingBytes < STATUS_TEL_LENGTH)
 			{
 				this.Log.Add(new byte[0], "Wrong Status Tel Length", LogedStatus.LsError);
 				return;
 			}
 			this.AutoNegComplite.State = (buffer.getByte() == 2);
-			this.CableConnected.State = ((int)buffer.getByte() != 0);
-			this.PHYFullDuplex.State = ((int)buffer.getByte() != 0);
-			this.PHY100bps.State = ((int)buffer.getByte() != 0);
+			this.CableConnected.State = (buffer.getByte() != 0);
+			this.PHYFullDuplex.State = (buffer.getByte() != 0);
+			this.PHY100bps.State = (buffer.getByte() != 0);
 			this.SentPackets.Text = buffer.getLong().ToString();
 			this.RecivedPackets.Text = buffer.getLong().ToString();
 		}
 		private void decodeIpTelemetry(DataBuffer buffer)
 		{
-			if (buffer.RemainingBytes < 12)
+			if (buffer.RemainingBytes < IP_TEL_LENGTH)
 			{
 				this.Log.Add(new byte[0], "Wrong IP Tel Length", LogedStatus.LsError);
 				return;
@@ -534,7 +531,7 @@ namespace SNMPConsole
 		}
 		private void decodeIpDhcpTelemetry(DataBuffer buffer)
 		{
-			if (buffer.RemainingBytes < 13)
+			if (buffer.RemainingBytes < IP_DHCP_TEL_LENGTH)
 			{
 				this.Log.Add(new byte[0], "Wrong IP+DHCP Tel Length", LogedStatus.LsError);
 				return;
@@ -552,7 +549,7 @@ namespace SNMPConsole
 		}
 		private void decodeSystemDataTelemetry(DataBuffer buffer)
 		{
-			if (buffer.RemainingBytes < 4)
+			if (buffer.RemainingBytes < SYSTEM_DATA_LENGTH)
 			{
 				this.Log.Add(new byte[0], "Wrong System Data Tel Length", LogedStatus.LsError);
 				return;
@@ -564,13 +561,13 @@ namespace SNMPConsole
 		}
 		private void decodeUserPropertiesTelemetry(DataBuffer buffer)
 		{
-			if (buffer.RemainingBytes < 7)
+			if (buffer.RemainingBytes < USER_PROPERTIES_LENGTH)
 			{
 				this.Log.Add(new byte[0], "Wrong User Properties Tel Length", LogedStatus.LsError);
 				return;
 			}
-			int num = (int)(buffer.getByte() - 1);
-			if (num < 0 || num >= 8)
+			int index = buffer.getByte() - 1;
+			if (index < 0 || index >= UsersNumber)
 			{
 				this.Log.Add(new byte[0], "Wrong User number", LogedStatus.LsError);
 				return;
@@ -578,67 +575,67 @@ namespace SNMPConsole
 			switch (buffer.getByte())
 			{
 			case 1:
-				this.users[num].Access = UserAccess.ADMIN_USER;
+				this.users[index].Access = UserAccess.ADMIN_USER;
 				break;
 			case 2:
-				this.users[num].Access = UserAccess.RW_USER;
+				this.users[index].Access = UserAccess.RW_USER;
 				break;
 			case 3:
-				this.users[num].Access = UserAccess.RO_USER;
+				this.users[index].Access = UserAccess.RO_USER;
 				break;
 			}
-			int num2 = (int)buffer.getByte();
-			int num3 = (int)buffer.getByte();
-			if (num2 == 0)
+			int authentication = buffer.getByte();
+			int privacy = buffer.getByte();
+			if (authentication == 0)
 			{
-				this.users[num].Security = UserSecurity.NoSecurity;
+				this.users[index].Security = UserSecurity.NoSecurity;
 			}
-			else if (num3 == 32)
+			else if (privacy == 32)
 			{
-				this.users[num].Security = UserSecurity.AuthenticationPrivacy;
+				this.users[index].Security = UserSecurity.AuthenticationPrivacy;
 			}
 			else
 			{
-				this.users[num].Security = UserSecurity.AuthenticationOnly;
+				this.users[index].Security = UserSecurity.AuthenticationOnly;
 			}
-			this.users[num].publicUserName.Text = buffer.getString(16);
-			this.users[num].secureUserName.Text = buffer.getString(16);
+			this.users[index].publicUserName.Text = buffer.getString(16);
+			this.users[index].secureUserName.Text = buffer.getString(16);
 			buffer.getString(32);
 		}
 		private void decodeContextTelemetry(DataBuffer buffer)
 		{
-			if (buffer.RemainingBytes < 2)
+			if (buffer.RemainingBytes < CONTEXT_TEL_LENGTH)
 			{
 				this.Log.Add(new byte[0], "Wromg Context Tel Length", LogedStatus.LsError);
 				return;
 			}
 			this.defaultContextTextBox.Text = buffer.getString(32);
-			int num = (int)buffer.getByte();
-			this.engineIdTextBox.Text = buffer.getHexStr(num, ":");
+			int engineIdLength = buffer.getByte();
+			this.engineIdTextBox.Text = buffer.getHexStr(engineIdLength, ":");
 		}
 		private void decodeAckTelemetry(DataBuffer buffer, IFrame frame)
 		{
-			if (buffer.RemainingBytes < 19)
+			if (buffer.RemainingBytes < ACK_TEL_LENGTH)
 			{
 				this.Log.Add(new byte[0], "Wromg ACK Length", LogedStatus.LsError);
 				return;
 			}
-			uint num = buffer.getShort();
-			uint num2 = buffer.getShort();
-			string text = buffer.getString(64);
-			if (num2 != 0u && num2 != 1u)
+			uint command = buffer.getShort();
+			uint error = buffer.getShort();
+			string errorText = buffer.getString(64);
+			if (error != 0u && error != 1u)
 			{
-				string text2 = "Error #" + num2.ToString("X4");
-				if (num != 0u)
+				string message = "Error #" + error.ToString("X4");
+				if (command != 0u)
 				{
-					text2 = text2 + " in command " + num.ToString("X4");
+					message = message + " in command " + command.ToString("X4");
 				}
-				text2 = text2 + "\n\n" + text;
-				MessageBox.Show(text2, "Com Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				message = message + "\n\n" + errorText;
+				MessageBox.Show(message, "Com Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 			if (this.updateFirmware != null)
 			{
-				if (num2 == 0u)
+				if (error == 0u)
 				{
 					this.updateFirmware.AckRecived((frame as UpsV3_Frame).Counter);
 					return;
@@ -648,7 +645,7 @@ namespace SNMPConsole
 		}
 		private void decodeSwVersionTelemetry(DataBuffer buffer)
 		{
-			if (buffer.RemainingBytes < 3)
+			if (buffer.RemainingBytes < SW_VERSION_TEL_LENGTH)
 			{
 				this.Log.Add(new byte[0], "Wrong SW version Tel Length", LogedStatus.LsError);
 				return;
@@ -659,19 +656,19 @@ namespace SNMPConsole
 		}
 		private void decodeSnmpVersionTelemetry(DataBuffer buffer)
 		{
-			if (buffer.RemainingBytes < 3)
+			if (buffer.RemainingBytes < SNMP_VERSION_LENGTH)
 			{
 				this.Log.Add(new byte[0], "Wrong Snmp Version Tel Length", LogedStatus.LsError);
 				return;
 			}
-			int num = (int)buffer.getByte();
-			if (num == 2)
+			int version = buffer.getByte();
+			if (version == 2)
 			{
 				this.v2RadioButton.Checked = true;
 				this.switchGuiToLegacyMode();
 				return;
 			}
-			if (num == 3)
+			if (version == 3)
 			{
 				this.v3RadioButton.Checked = true;
 				this.switchGuiToNormalMode();
@@ -681,7 +678,7 @@ namespace SNMPConsole
 		}
 		private void decodeCommunityTelemetry(DataBuffer buffer)
 		{
-			if (buffer.RemainingBytes < 3)
+			if (buffer.RemainingBytes < COMMUNITY_TEL_LENGTH)
 			{
 				this.Log.Add(new byte[0], "Wrong Community Tel Length", LogedStatus.LsError);
 				return;
@@ -692,13 +689,13 @@ namespace SNMPConsole
 		}
 		private void decodePhysicalIdTelemetry(DataBuffer buffer)
 		{
-			if (buffer.RemainingBytes < 7)
+			if (buffer.RemainingBytes < PHYSICAL_ID_TEL_LENGTH)
 			{
 				this.Log.Add(new byte[0], "Wrong Phisical ID Tel Length", LogedStatus.LsError);
 				return;
 			}
-			int num = (int)buffer.getByte();
-			this.deviceIdTextBox.Text = buffer.getHexStr(num, ":");
+			int deviceIdLength = buffer.getByte();
+			this.deviceIdTextBox.Text = buffer.getHexStr(deviceIdLength, ":");
 			this.macAddressTextBox.Text = buffer.getHexStr(6, "-");
 		}
 		private void initDb()
@@ -739,7 +736,7 @@ namespace SNMPConsole
 			this.db.AddField(new DBAnalogField("LowBattLevel", "", 10.0, 0.0, "%"));
 			this.db.AddField(new DBAnalogField("EmptyBattLevel", "", 10.0, 0.0, "%"));
 			this.db.AddField(new DBAnalogField("BattTestResult", ""));
-			((DBAnalogField)this.db["BattTestResult"]).FieldSize = 3;
+			this.db["BattTestResult"].FieldSize = 3;
 			this.db.AddField(new DBAnalogField("BattTestStatus", ""));
 			this.db["BattTestStatus"].FieldSize = 2;
 			this.db.AddField(new DBFlagField("Shdn_OverLoad", ""));
@@ -761,11 +758,11 @@ namespace SNMPConsole
 		}
 		private void decodeTemp(DBField field, DataBuffer buffer)
 		{
-			field.SetRowData((int)((sbyte)buffer.getByte()));
+			field.SetRowData((sbyte)buffer.getByte());
 		}
 		private void decodeInfTel(DataBuffer buffer)
 		{
-			if (buffer.RemainingBytes < 45)
+			if (buffer.RemainingBytes < INF_TEL_LENGTH)
 			{
 				this.Log.Add(new byte[0], "Wrong INF Tel Length", LogedStatus.LsError);
 				return;
